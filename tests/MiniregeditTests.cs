@@ -72,9 +72,10 @@ namespace miniregedit.Tests
         }
 
         [Theory]
-        [InlineData("OK_Button", 5)]
-        [InlineData("Cancel_Button", 2)]
-        public void SelectAllAndDefaultEnableEveryItem(string button, int uncheckedBoxes)
+        [InlineData("OK_Button", 5, 0, "ALL ITEMS ENABLED!!!")]
+        [InlineData("Cancel_Button", 2, 0, "ALL ITEMS ENABLED!!!")]
+        [InlineData("Button1", 0, 1, "ALL ITEMS DISABLED!!!")]
+        public void SelectAllDefaultAndUnSelectAllSetEveryItemAndLeaveTheWindowOpen(string button, int uncheckedBoxes, int value, string status)
         {
             using (Form form = Shown())
             {
@@ -83,22 +84,9 @@ namespace miniregedit.Tests
                     Find<CheckBox>(form, box).Checked = false;
                 }
                 Find<Button>(form, button).PerformClick();
-                Assert.All(Boxes, box => Assert.True(Find<CheckBox>(form, box).Checked));
-                AssertAll(0);
-                Assert.EndsWith("ALL ITEMS ENABLED!!!", Find<TextBox>(form, "TextBox1").Text);
-                Assert.True(form.Visible);
-            }
-        }
-
-        [Fact]
-        public void UnSelectAllDisablesEveryItemAndLeavesTheWindowOpen()
-        {
-            using (Form form = Shown())
-            {
-                Find<Button>(form, "Button1").PerformClick();
-                Assert.All(Boxes, box => Assert.False(Find<CheckBox>(form, box).Checked));
-                AssertAll(1);
-                Assert.EndsWith("ALL ITEMS DISABLED!!!", Find<TextBox>(form, "TextBox1").Text);
+                Assert.All(Boxes, box => Assert.Equal(value == 0, Find<CheckBox>(form, box).Checked));
+                AssertAll(value);
+                Assert.EndsWith(status, Find<TextBox>(form, "TextBox1").Text);
                 Assert.True(form.Visible);
             }
         }
