@@ -57,8 +57,8 @@ namespace miniregedit
             this.key = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("WScript.Shell", ""));
             this.hklmpoliciessystem = "HKEY_LOCAL_MACHINE\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System";
             this.hkcupoliciessystem = "HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System";
-            this.hklmpoliciesexplorer = "HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer";
-            this.hkcupoliciesexplorer = "HKEY_LOCAL_MACHINE\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer";
+            this.hkcupoliciesexplorer = "HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer";
+            this.hklmpoliciesexplorer = "HKEY_LOCAL_MACHINE\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer";
             this.InitializeComponent();
         }
 

@@ -117,13 +117,13 @@ namespace miniregedit
             {
                 // Each write goes through the WScript.Shell object created in the constructor.
                 // With REG_DWORD the value is stored as a 32-bit number.
-                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoFolderOptions"), 0, "REG_DWORD" }, null, null, null, true);
                 NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hkcupoliciesexplorer, "\\NoFolderOptions"), 0, "REG_DWORD" }, null, null, null, true);
+                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoFolderOptions"), 0, "REG_DWORD" }, null, null, null, true);
             }
             else
             {
-                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoFolderOptions"), 1, "REG_DWORD" }, null, null, null, true);
                 NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hkcupoliciesexplorer, "\\NoFolderOptions"), 1, "REG_DWORD" }, null, null, null, true);
+                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoFolderOptions"), 1, "REG_DWORD" }, null, null, null, true);
             }
         }
 
@@ -151,13 +151,13 @@ namespace miniregedit
         {
             if (this.cpl.Checked)
             {
-                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoControlPanel"), 0, "REG_DWORD" }, null, null, null, true);
                 NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hkcupoliciesexplorer, "\\NoControlPanel"), 0, "REG_DWORD" }, null, null, null, true);
+                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoControlPanel"), 0, "REG_DWORD" }, null, null, null, true);
             }
             else
             {
-                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoControlPanel"), 1, "REG_DWORD" }, null, null, null, true);
                 NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hkcupoliciesexplorer, "\\NoControlPanel"), 1, "REG_DWORD" }, null, null, null, true);
+                NewLateBinding.LateCall(this.key, null, "regwrite", new object[] { Operators.ConcatenateObject(this.hklmpoliciesexplorer, "\\NoControlPanel"), 1, "REG_DWORD" }, null, null, null, true);
             }
         }
     }
