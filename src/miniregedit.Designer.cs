@@ -54,7 +54,7 @@ namespace miniregedit
         public miniregedit()
         {
             this.Load += new EventHandler(this.miniregedit_Load);
-            this.key = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("WScript.Shell", ""));
+            this.key = Interaction.CreateObject("WScript.Shell", "");
             this.hklmpoliciessystem = "HKEY_LOCAL_MACHINE\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System";
             this.hkcupoliciessystem = "HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System";
             this.hkcupoliciesexplorer = "HKEY_CURRENT_USER\\Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer";
