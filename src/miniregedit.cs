@@ -1,9 +1,7 @@
 namespace miniregedit
 {
-    using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class miniregedit : Form
